@@ -59,7 +59,7 @@ public class NakamaWrap
     const string leaderboard ="fightPoint";
 
     /// <summary>
-    /// Only CreateMatch sets this; MatchChat and LeaveMatch send to whatever id it holds.
+    /// Set by CreateMatch and JoinMatch; MatchChat and LeaveMatch send to whatever id it holds.
     /// </summary>
     public string matchId ="";
     public NakamaWrap(string ip, int port)
@@ -99,7 +99,7 @@ public class NakamaWrap
                 PlayerPrefs.SetString("token", Session.AuthToken);
                 //save client
                 Client = client;
-                Socket = client.NewSocket();
+                Socket = Nakama.Socket.From(client);
                 finishAction(Session);
                 //quick chat
                 JoinChat();
@@ -142,7 +142,7 @@ public class NakamaWrap
                 PlayerPrefs.SetString("token", Session.AuthToken);
                 //save client
                 Client = client;
-                Socket = client.NewSocket();
+                Socket = Nakama.Socket.From(client);
                 finishAction(Session);
                 //quick chat
                 JoinChat();
@@ -199,7 +199,7 @@ public class NakamaWrap
             PlayerPrefs.SetString("token", session.AuthToken);
             Client = client;
             Session = session;
-            Socket = Client.NewSocket();
+            Socket = Nakama.Socket.From(Client);
             JoinChat();
             Debug.Log("Session has expired. Must reauthenticate!");
         }
@@ -235,7 +235,7 @@ public class NakamaWrap
     {
         // Each call creates a new socket; the handlers and lists below are local to this call and
         // bound only to this socket.
-        Socket = Client.NewSocket();
+        Socket = Nakama.Socket.From(Client);
         Socket.Connected += () => Debug.Log("Socket connected.");
         Socket.Closed += () => Debug.Log("Socket closed.");
         List<IUserPresence> roomUsers = new List<IUserPresence>(64);
@@ -267,7 +267,7 @@ public class NakamaWrap
         };
 
         // Waits up to 30 seconds for the connection and does not mark the user online.
-        await Socket.ConnectAsync(Session, appearOnline: false, connectionTimeout: 30);
+        await Socket.ConnectAsync(Session, appearOnline: false, connectTimeout: 30);
         Debug.Log("After socket connected.");
 
         // All players share this one room; with persistence off, the server keeps no history.
@@ -336,6 +336,7 @@ public class NakamaWrap
         // Notifies locally with code 1 and {"pk":"ready"}, then posts {"pk":"true","ack":"100"} to
         // the room.
         await Socket.JoinMatchAsync(mid);
+        matchId = mid;
         Dictionary<string, string> d = new Dictionary<string, string>();
         d.Add("pk", "ready");
         string json = TinyJson.JsonWriter.ToJson(d);
@@ -389,7 +390,7 @@ public class NakamaWrap
     {
         // Fetches only the first 40 records and sends them as [username, score] pairs, e.g. two
         // records give [["a","50"],["b","30"]].
-        var records = await Client.ListLeaderboardRecordsAsync(session:Session, leaderboardName: leaderboard, limit:40);
+        var records = await Client.ListLeaderboardRecordsAsync(session:Session, leaderboardId: leaderboard, limit:40);
         List<string[]>  list = new List<string[]>();
         foreach (var record in records.Records) {
             list.Add(new string[] { record.Username, record.Score });

@@ -635,7 +635,7 @@ namespace XLua.CSObjectWrap
                     bool create = LuaAPI.lua_toboolean(L, 4);
                     System.Collections.Generic.Dictionary<string, string> vars = (System.Collections.Generic.Dictionary<string, string>)translator.GetObject(L, 5, typeof(System.Collections.Generic.Dictionary<string, string>));
                     
-                        var gen_ret = _this.AuthenticateSteamAsync( token, username, create, vars );
+                        var gen_ret = _this.AuthenticateSteamAsync( token, username, create, vars: vars );
                         translator.Push(L, gen_ret);
                     return 1;
                 }
@@ -645,7 +645,7 @@ namespace XLua.CSObjectWrap
                     string username = LuaAPI.lua_tostring(L, 3);
                     bool create = LuaAPI.lua_toboolean(L, 4);
                     
-                        var gen_ret = _this.AuthenticateSteamAsync( token, username, create, null );
+                        var gen_ret = _this.AuthenticateSteamAsync( token, username, create, vars: null );
                         translator.Push(L, gen_ret);
                     return 1;
                 }
@@ -654,7 +654,7 @@ namespace XLua.CSObjectWrap
                     string token = LuaAPI.lua_tostring(L, 2);
                     string username = LuaAPI.lua_tostring(L, 3);
                     
-                        var gen_ret = _this.AuthenticateSteamAsync( token, username, true, null );
+                        var gen_ret = _this.AuthenticateSteamAsync( token, username, true, vars: null );
                         translator.Push(L, gen_ret);
                     return 1;
                 }
@@ -662,7 +662,7 @@ namespace XLua.CSObjectWrap
                 {
                     string token = LuaAPI.lua_tostring(L, 2);
                     
-                        var gen_ret = _this.AuthenticateSteamAsync( token, null, true, null );
+                        var gen_ret = _this.AuthenticateSteamAsync( token, null, true, vars: null );
                         translator.Push(L, gen_ret);
                     return 1;
                 }
@@ -1386,7 +1386,7 @@ namespace XLua.CSObjectWrap
                 Nakama.ISession session = (Nakama.ISession)translator.GetObject(L, 2, typeof(Nakama.ISession));
                 string token = LuaAPI.lua_tostring(L, 3);
                 
-                    var gen_ret = _this.LinkSteamAsync( session, token );
+                    var gen_ret = _this.LinkSteamAsync( session, token, false );
                     translator.Push(L, gen_ret);
                 return 1;
             }
@@ -2413,7 +2413,7 @@ namespace XLua.CSObjectWrap
                     string key = LuaAPI.lua_tostring(L, 2);
                     string id = LuaAPI.lua_tostring(L, 3);
                     
-                        var gen_ret = _this.RpcAsync( key, id, null );
+                        var gen_ret = _this.RpcAsync( key, id, (string)null );
                         translator.Push(L, gen_ret);
                     return 1;
                 }

@@ -78,7 +78,7 @@ namespace XLua.CSObjectWrap
 			Utils.RegisterFunc(L, Utils.METHOD_IDX, "ListLeaderboardRecordsAroundOwnerAsync", _m_ListLeaderboardRecordsAroundOwnerAsync);
 			Utils.RegisterFunc(L, Utils.METHOD_IDX, "ListMatchesAsync", _m_ListMatchesAsync);
 			Utils.RegisterFunc(L, Utils.METHOD_IDX, "ListNotificationsAsync", _m_ListNotificationsAsync);
-			// Registered under the C# method name, so scripts call ListStorageObjects without an
+			// Registered under the old C# method name, so scripts call ListStorageObjects without an
 			// Async suffix, unlike its neighbours.
 			Utils.RegisterFunc(L, Utils.METHOD_IDX, "ListStorageObjects", _m_ListStorageObjects);
 			Utils.RegisterFunc(L, Utils.METHOD_IDX, "ListTournamentRecordsAroundOwnerAsync", _m_ListTournamentRecordsAroundOwnerAsync);
@@ -840,7 +840,7 @@ namespace XLua.CSObjectWrap
                         bool _create = LuaAPI.lua_toboolean(L, 4);
                         System.Collections.Generic.Dictionary<string, string> _vars = (System.Collections.Generic.Dictionary<string, string>)translator.GetObject(L, 5, typeof(System.Collections.Generic.Dictionary<string, string>));
                         
-                        var gen_ret = gen_to_be_invoked.AuthenticateSteamAsync( _username, _token, _create, _vars );
+                        var gen_ret = gen_to_be_invoked.AuthenticateSteamAsync( _username, _token, _create, vars: _vars );
                         translator.Push(L, gen_ret);
                         
                         
@@ -1675,7 +1675,7 @@ namespace XLua.CSObjectWrap
                     Nakama.ISession _session = (Nakama.ISession)translator.GetObject(L, 2, typeof(Nakama.ISession));
                     string _token = LuaAPI.lua_tostring(L, 3);
                     
-                    var gen_ret = gen_to_be_invoked.LinkSteamAsync( _session, _token );
+                    var gen_ret = gen_to_be_invoked.LinkSteamAsync( _session, _token, false );
                     translator.Push(L, gen_ret);
                         
                     
@@ -2234,7 +2234,7 @@ namespace XLua.CSObjectWrap
                         int _limit = LuaAPI.xlua_tointeger(L, 4);
                         string _cursor = LuaAPI.lua_tostring(L, 5);
                         
-                        var gen_ret = gen_to_be_invoked.ListStorageObjects( _session, _collection, _limit, _cursor );
+                        var gen_ret = gen_to_be_invoked.ListStorageObjectsAsync( _session, _collection, _limit, _cursor );
                         translator.Push(L, gen_ret);
                         
                         
@@ -2246,7 +2246,7 @@ namespace XLua.CSObjectWrap
                         string _collection = LuaAPI.lua_tostring(L, 3);
                         int _limit = LuaAPI.xlua_tointeger(L, 4);
                         
-                        var gen_ret = gen_to_be_invoked.ListStorageObjects( _session, _collection, _limit );
+                        var gen_ret = gen_to_be_invoked.ListStorageObjectsAsync( _session, _collection, _limit );
                         translator.Push(L, gen_ret);
                         
                         
@@ -2257,7 +2257,7 @@ namespace XLua.CSObjectWrap
                         Nakama.ISession _session = (Nakama.ISession)translator.GetObject(L, 2, typeof(Nakama.ISession));
                         string _collection = LuaAPI.lua_tostring(L, 3);
                         
-                        var gen_ret = gen_to_be_invoked.ListStorageObjects( _session, _collection );
+                        var gen_ret = gen_to_be_invoked.ListStorageObjectsAsync( _session, _collection );
                         translator.Push(L, gen_ret);
                         
                         

@@ -6,7 +6,7 @@ namespace XLua.CSObjectWrap
     using RealStatePtr = System.IntPtr;
 
     /// <summary>
-    /// Read-only Lua view of Nakama.IApiUpdateGroupRequest. It has five string fields and one
+    /// Read-only Lua view of Nakama.IApiUpdateGroupRequest. It has four string fields and one
     /// boolean, and scripts cannot create it.
     /// </summary>
     public class NakamaIApiUpdateGroupRequestWrap
@@ -15,14 +15,13 @@ namespace XLua.CSObjectWrap
         {
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             Type type = typeof(Nakama.IApiUpdateGroupRequest);
-            // The 6 must track the number of getters registered below. Change both together when
+            // The 5 must track the number of getters registered below. Change both together when
             // the property set changes.
-            Utils.BeginObjectRegister(type, L, translator, 0, 0, 6, 0, -1);
+            Utils.BeginObjectRegister(type, L, translator, 0, 0, 5, 0, -1);
             // Each getter goes into the table at stack index -2, which was prepared by
             // BeginObjectRegister.
             Utils.RegisterFunc(L, -2, "AvatarUrl", _g_get_AvatarUrl);
             Utils.RegisterFunc(L, -2, "Description", _g_get_Description);
-            Utils.RegisterFunc(L, -2, "GroupId", _g_get_GroupId);
             Utils.RegisterFunc(L, -2, "LangTag", _g_get_LangTag);
             Utils.RegisterFunc(L, -2, "Name", _g_get_Name);
             Utils.RegisterFunc(L, -2, "Open", _g_get_Open);
@@ -69,20 +68,6 @@ namespace XLua.CSObjectWrap
             try
             {
                 LuaAPI.lua_pushstring(L, Self(L).Description);
-            }
-            catch (Exception e)
-            {
-                return LuaAPI.luaL_error(L, "c# exception:" + e);
-            }
-            return 1;
-        }
-
-        [MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
-        private static int _g_get_GroupId(RealStatePtr L)
-        {
-            try
-            {
-                LuaAPI.lua_pushstring(L, Self(L).GroupId);
             }
             catch (Exception e)
             {
