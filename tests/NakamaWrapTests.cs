@@ -16,6 +16,7 @@ namespace Tests
         public NakamaWrapTests(NakamaServerFixture server)
         {
             this.server = server;
+            offMainThread = 0;
             Scene.EnsureLoom();
         }
 
@@ -25,19 +26,32 @@ namespace Tests
             public readonly List<(int op, string content)> Chats = new List<(int, string)>();
             public readonly List<string> Errors = new List<string>();
             public ISession Finished;
+            readonly int mainThread = Environment.CurrentManagedThreadId;
 
             public Player(NakamaServerFixture server)
             {
                 Wrap = new NakamaWrap(server.Host, server.Port);
-                Wrap.finishAction = session => Finished = session;
-                Wrap.logExAction = message => Errors.Add(message);
-                Wrap.chatAction = (op, content) => Chats.Add((op, content));
+                Wrap.finishAction = session => { OnMainThread(); Finished = session; };
+                Wrap.logExAction = message => { OnMainThread(); Errors.Add(message); };
+                Wrap.chatAction = (op, content) => { OnMainThread(); Chats.Add((op, content)); };
+            }
+
+            public void OnMainThread()
+            {
+                if (Environment.CurrentManagedThreadId != mainThread) offMainThread++;
             }
 
             public bool InRoom => Wrap.Channel != null;
         }
 
-        static void RunUntil(Func<bool> condition, double seconds = 15) => Assert.True(PlayerLoop.Run(condition, seconds));
+        // Callbacks that ran off the loop's thread, where Lua must never be called.
+        static int offMainThread;
+
+        static void RunUntil(Func<bool> condition, double seconds = 15)
+        {
+            Assert.True(PlayerLoop.Run(condition, seconds));
+            Assert.Equal(0, offMainThread);
+        }
 
         static void Frames(int count)
         {
@@ -106,8 +120,8 @@ namespace Tests
         {
             var player = LoggedIn();
             string stored = null, read = null;
-            player.Wrap.storageAction = result => stored = result;
-            player.Wrap.readAction = json => read = json;
+            player.Wrap.storageAction = result => { player.OnMainThread(); stored = result; };
+            player.Wrap.readAction = json => { player.OnMainThread(); read = json; };
 
             PlayerLoop.Post(() => player.Wrap.WriteObjects("{\"level\":3}"));
             RunUntil(() => stored != null);

@@ -134,3 +134,70 @@ return save.Collection, save.Key, save.PermissionRead, save.Value, built.Key, bu
         }
     }
 }
+
+namespace Tests
+{
+    /// <summary>Lua drives the Nakama client through the wraps against the server stand-in.</summary>
+    public class XLuaServerTests : IClassFixture<NakamaServerFixture>, IDisposable
+    {
+        public static readonly IApiWriteStorageObject Settings = new WriteStorageObject
+        {
+            Collection = "saves", Key = "settings", PermissionRead = 1, PermissionWrite = 1, Value = "{\"volume\":5}"
+        };
+
+        readonly LuaEnv env = new LuaEnv();
+
+        public XLuaServerTests(NakamaServerFixture server)
+        {
+            env.DoString($@"
+client = CS.Nakama.Client('http', '{server.Host}', {server.Port}, 'defaultkey')
+function await(task)
+    while not task.IsCompleted do end
+    if task.IsFaulted then error(tostring(task.Exception)) end
+    return task.Result
+end
+function first(items)
+    local e = items:GetEnumerator()
+    e:MoveNext()
+    return e.Current
+end");
+        }
+
+        public void Dispose() => env.Dispose();
+
+        [Fact]
+        public void ASessionFromOneCallPassesToTheNextAndUsersReadThroughTheirWraps()
+        {
+            object[] r = env.DoString(@"
+local session = await(client:AuthenticateCustomAsync('lua-player-1', 'luan', true))
+local users = await(client:GetUsersAsync(session, {session.UserId}))
+local user = first(users.Users)
+local groups = await(client:ListUserGroupsAsync(session, session.UserId, nil, 10, nil))
+return session.Created, user.Id == session.UserId, user.Username, groups.UserGroups.Count");
+
+            Assert.Equal(new object[] { true, true, "luan", 0L }, r);
+        }
+
+        [Fact]
+        public void TwoWriteObjectsPassToOneWriteAndReadBack()
+        {
+            object[] r = env.DoString(@"
+local session = await(client:AuthenticateCustomAsync('lua-player-2'))
+local acks = await(client:WriteStorageObjectsAsync(session, CS.Tests.XLuaTests.Save, CS.Tests.XLuaServerTests.Settings))
+local ids = {}
+for _, key in ipairs({'savegame', 'settings'}) do
+    local id = CS.Nakama.StorageObjectId()
+    id.Collection, id.Key, id.UserId = 'saves', key, session.UserId
+    table.insert(ids, id)
+end
+local read = await(client:ReadStorageObjectsAsync(session, table.unpack(ids)))
+local values = {}
+local e = read.Objects:GetEnumerator()
+while e:MoveNext() do table.insert(values, e.Current.Key .. '=' .. e.Current.Value) end
+table.sort(values)
+return acks.Acks.Count, table.concat(values, ' ')");
+
+            Assert.Equal(new object[] { 2L, "savegame={\"hp\":7} settings={\"volume\":5}" }, r);
+        }
+    }
+}
