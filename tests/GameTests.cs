@@ -1,6 +1,5 @@
 using System;
 using System.Threading;
-using System.Threading.Tasks;
 using TMPro;
 using UnityEngine;
 using UnityEngine.EventSystems;
@@ -64,11 +63,13 @@ namespace Tests
             int loopThread = Environment.CurrentManagedThreadId, ranOn = 0;
             object received = null;
             bool ranBeforeFrame = false;
-            Task.Run(() =>
+            var other = new Thread(() =>
             {
                 Loom.QueueOnMainThread(p => { ranOn = Environment.CurrentManagedThreadId; received = p; }, "arg");
                 ranBeforeFrame = received != null;
-            }).Wait();
+            });
+            other.Start();
+            other.Join();
 
             Assert.True(PlayerLoop.Run(() => received != null, 5));
             Assert.False(ranBeforeFrame);

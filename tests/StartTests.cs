@@ -13,7 +13,7 @@ namespace Tests
         }
 
         [Fact]
-        public void LuaMainRunsAGameThatLogsInSavesWatchesAnAdAndQuits()
+        public void LuaMainRunsAGameThatLogsInSavesScoresRedeemsWatchesAnAdAndQuits()
         {
             var main = new GameObject("LuaMain").AddComponent<LuaMain>();
             main.luaScript = new TextAsset($@"
@@ -36,6 +36,18 @@ nakama.storageAction = function(result)
 end
 nakama.readAction = function(json)
     table.insert(steps, json:find('hp', 1, true) and 'read' or json)
+    nakama:UpdateScore(42)
+end
+nakama.upScoreAction = function(rank)
+    table.insert(steps, 'rank ' .. rank)
+    nakama:PullScore()
+end
+nakama.pullAction = function(json)
+    table.insert(steps, json:find('42', 1, true) and 'pulled' or json)
+    nakama:RedeemCode('{{""code"":""A1""}}')
+end
+nakama.redeemAction = function(payload)
+    table.insert(steps, payload)
     ad:LoadRewardAd()
     ad:ShowRewardAd()
 end
@@ -44,7 +56,7 @@ nakama:Login('start-player')
 ");
 
             Assert.True(PlayerLoop.Run(seconds: 20));
-            Assert.Equal("login|ok|read|ad", PlayerPrefs.GetString("start"));
+            Assert.Equal("login|ok|read|rank 1|pulled|{\"code\":\"A1\"}|ad", PlayerPrefs.GetString("start"));
         }
     }
 }
