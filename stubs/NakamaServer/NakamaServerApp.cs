@@ -55,13 +55,19 @@ namespace NakamaServer
             });
             app.UseWebSockets();
 
-            app.MapPost("/v2/account/authenticate/custom", ctx => Authenticate(ctx, state, tokens, device: false));
-            app.MapPost("/v2/account/authenticate/device", ctx => Authenticate(ctx, state, tokens, device: true));
-
-            app.MapPut("/v2/storage", async ctx =>
+            // Runs the handler for the account of the request's bearer token, else refuses.
+            RequestDelegate Authed(Func<HttpContext, Account, Task> handler) => async ctx =>
             {
                 Account caller = Caller(ctx, state, tokens, out IResult denied);
                 if (caller == null) { await denied.ExecuteAsync(ctx); return; }
+                await handler(ctx, caller);
+            };
+
+            app.MapPost("/v2/account/authenticate/custom", ctx => Authenticate(ctx, state, tokens, device: false));
+            app.MapPost("/v2/account/authenticate/device", ctx => Authenticate(ctx, state, tokens, device: true));
+
+            app.MapPut("/v2/storage", Authed(async (ctx, caller) =>
+            {
                 JsonNode body = await ReadJson(ctx);
                 var writes = ((body as JsonObject)?["objects"] as JsonArray)?.ToList() ?? new List<JsonNode>();
                 if (writes.Any(w => !Json.IsObject(Json.Str(w, "value"))))
@@ -94,12 +100,10 @@ namespace NakamaServer
                     }
                 }
                 await Ok(new { acks }).ExecuteAsync(ctx);
-            });
+            }));
 
-            app.MapPost("/v2/storage", async ctx =>
+            app.MapPost("/v2/storage", Authed(async (ctx, caller) =>
             {
-                Account caller = Caller(ctx, state, tokens, out IResult denied);
-                if (caller == null) { await denied.ExecuteAsync(ctx); return; }
                 JsonNode body = await ReadJson(ctx);
                 var ids = ((body as JsonObject)?["object_ids"] as JsonArray)?.ToList() ?? new List<JsonNode>();
                 var objects = new List<object>();
@@ -121,12 +125,10 @@ namespace NakamaServer
                     }
                 }
                 await Ok(new { objects }).ExecuteAsync(ctx);
-            });
+            }));
 
-            app.MapPost("/v2/rpc/{id}", async ctx =>
+            app.MapPost("/v2/rpc/{id}", Authed(async (ctx, caller) =>
             {
-                Account caller = Caller(ctx, state, tokens, out IResult denied);
-                if (caller == null) { await denied.ExecuteAsync(ctx); return; }
                 string id = (string)ctx.Request.RouteValues["id"];
                 // The client sends the payload as a JSON string.
                 string raw = await new StreamReader(ctx.Request.Body).ReadToEndAsync();
@@ -149,12 +151,10 @@ namespace NakamaServer
                     return;
                 }
                 await Ok(new { id, payload = answer }).ExecuteAsync(ctx);
-            });
+            }));
 
-            app.MapPost("/v2/leaderboard/{id}", async ctx =>
+            app.MapPost("/v2/leaderboard/{id}", Authed(async (ctx, caller) =>
             {
-                Account caller = Caller(ctx, state, tokens, out IResult denied);
-                if (caller == null) { await denied.ExecuteAsync(ctx); return; }
                 string board = (string)ctx.Request.RouteValues["id"];
                 JsonNode body = await ReadJson(ctx);
                 long.TryParse(Json.Str(body, "score"), out long score);
@@ -186,12 +186,10 @@ namespace NakamaServer
                     answer = RecordJson(board, r, ranked.IndexOf(r) + 1);
                 }
                 await Ok(answer).ExecuteAsync(ctx);
-            });
+            }));
 
-            app.MapGet("/v2/leaderboard/{id}", async ctx =>
+            app.MapGet("/v2/leaderboard/{id}", Authed(async (ctx, caller) =>
             {
-                Account caller = Caller(ctx, state, tokens, out IResult denied);
-                if (caller == null) { await denied.ExecuteAsync(ctx); return; }
                 string board = (string)ctx.Request.RouteValues["id"];
                 int limit = int.TryParse(ctx.Request.Query["limit"], out int l) && l > 0 ? l : 10;
                 var list = new List<object>();
@@ -207,12 +205,10 @@ namespace NakamaServer
                     }
                 }
                 await Ok(new { records = list }).ExecuteAsync(ctx);
-            });
+            }));
 
-            app.MapGet("/v2/user", async ctx =>
+            app.MapGet("/v2/user", Authed(async (ctx, caller) =>
             {
-                Account caller = Caller(ctx, state, tokens, out IResult denied);
-                if (caller == null) { await denied.ExecuteAsync(ctx); return; }
                 var ids = ctx.Request.Query["ids"].ToArray();
                 var names = ctx.Request.Query["usernames"].ToArray();
                 List<object> users;
@@ -224,15 +220,13 @@ namespace NakamaServer
                         .ToList();
                 }
                 await Ok(new { users }).ExecuteAsync(ctx);
-            });
+            }));
 
-            app.MapGet("/v2/user/{id}/group", async ctx =>
+            app.MapGet("/v2/user/{id}/group", Authed(async (ctx, caller) =>
             {
-                Account caller = Caller(ctx, state, tokens, out IResult denied);
-                if (caller == null) { await denied.ExecuteAsync(ctx); return; }
                 // The stand-in has no groups.
                 await Ok(new { user_groups = new object[0] }).ExecuteAsync(ctx);
-            });
+            }));
 
             app.Map("/ws", realtime.Handle);
             return app;
