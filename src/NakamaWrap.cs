@@ -2,6 +2,7 @@ using Nakama;
 using System;
 using System.Collections.Generic;
 using System.Text;
+using System.Threading.Tasks;
 using UnityEngine;
 using TinyJson = Nakama.TinyJson;
 
@@ -72,16 +73,17 @@ public class NakamaWrap
     public async void UserLogin(string id,string pwd)
     {
         var client = new Client("http", ip, port, "defaultkey");
+        // With an empty email, the server logs in by username (id) and password, and never creates.
         // The continuation may run off Unity's main thread, so PlayerPrefs and the callbacks are
         // posted through Loom.
-        await client.AuthenticateCustomAsync(id, null, false).ContinueWith(t =>
+        await client.AuthenticateEmailAsync("", pwd, id, false).ContinueWith(t =>
         {
 
             if (t.IsFaulted || t.IsCanceled)
             {
                 // Returning true marks every inner exception as handled, so none is rethrown from
-                // the continuation.
-                t.Exception.Handle(x =>
+                // the continuation. A cancelled task holds no exception, so its cancellation is reported.
+                (t.Exception ?? new AggregateException(new TaskCanceledException(t))).Handle(x =>
                 {
                     //must to use Loom.QueueOnMainThread
                     Loom.QueueOnMainThread((param) =>
@@ -99,6 +101,7 @@ public class NakamaWrap
                 PlayerPrefs.SetString("token", Session.AuthToken);
                 //save client
                 Client = client;
+                Socket?.CloseAsync();
                 Socket = Nakama.Socket.From(client);
                 finishAction(Session);
                 //quick chat
@@ -124,7 +127,7 @@ public class NakamaWrap
 
             if (t.IsFaulted || t.IsCanceled)
             {
-                t.Exception.Handle(x =>
+                (t.Exception ?? new AggregateException(new TaskCanceledException(t))).Handle(x =>
                 {
                     //must to use Loom.QueueOnMainThread
                     Loom.QueueOnMainThread((param) =>
@@ -142,6 +145,7 @@ public class NakamaWrap
                 PlayerPrefs.SetString("token", Session.AuthToken);
                 //save client
                 Client = client;
+                Socket?.CloseAsync();
                 Socket = Nakama.Socket.From(client);
                 finishAction(Session);
                 //quick chat
@@ -190,15 +194,16 @@ public class NakamaWrap
     public async void ReConnect()
     {
         string to=PlayerPrefs.GetString("token");
-        // Authenticates again by the stored "deviceid" only when the session has expired;
+        // Renews the same account's session by its refresh token only when the session has expired;
         // otherwise it just leaves and rejoins chat on the existing client.
         if (Session != null && Session.IsExpired)
         {
             var client = new Client("http", ip, port, "defaultkey");
-            var session = await client.AuthenticateDeviceAsync(PlayerPrefs.GetString("deviceid"));
+            var session = await client.SessionRefreshAsync(Session);
             PlayerPrefs.SetString("token", session.AuthToken);
             Client = client;
             Session = session;
+            Socket?.CloseAsync();
             Socket = Nakama.Socket.From(Client);
             JoinChat();
             Debug.Log("Session has expired. Must reauthenticate!");
@@ -233,8 +238,9 @@ public class NakamaWrap
     //socket已关闭后重新连接后调用，加入聊天辅助匹配桥梁，同时socket监听翻译器
     public async void JoinChat()
     {
-        // Each call creates a new socket; the handlers and lists below are local to this call and
-        // bound only to this socket.
+        // Each call closes the socket before it and creates a new one; the handlers and lists below
+        // are local to this call and bound only to this socket.
+        Socket?.CloseAsync();
         Socket = Nakama.Socket.From(Client);
         Socket.Connected += () => Debug.Log("Socket connected.");
         Socket.Closed += () => Debug.Log("Socket closed.");

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using Nakama;
 using UnityEngine;
 using Xunit;
@@ -28,9 +30,9 @@ namespace Tests
             public ISession Finished;
             readonly int mainThread = Environment.CurrentManagedThreadId;
 
-            public Player(NakamaServerFixture server)
+            public Player(NakamaServerFixture server, int port = 0)
             {
-                Wrap = new NakamaWrap(server.Host, server.Port);
+                Wrap = new NakamaWrap(server.Host, port == 0 ? server.Port : port);
                 Wrap.finishAction = session => { OnMainThread(); Finished = session; };
                 Wrap.logExAction = message => { OnMainThread(); Errors.Add(message); };
                 Wrap.chatAction = (op, content) => { OnMainThread(); Chats.Add((op, content)); };
@@ -87,21 +89,27 @@ namespace Tests
         }
 
         [Fact]
-        public void UserLoginLogsIntoAnExistingAccount()
+        public void UserLoginLogsIntoAnExistingAccountByUsernameAndPassword()
         {
-            var id = "existing-" + Guid.NewGuid().ToString("N");
-            var owner = LoggedIn(id);
+            var name = "user" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            var owner = new Client("http", server.Host, server.Port, "defaultkey")
+                .AuthenticateEmailAsync(name + "@example.com", "password1", name, true).GetAwaiter().GetResult();
             var player = new Player(server);
+            var intruder = new Player(server);
 
-            PlayerLoop.Post(() => player.Wrap.UserLogin(id, "secret"));
+            PlayerLoop.Post(() => player.Wrap.UserLogin(name, "password1"));
             RunUntil(() => player.Finished != null && player.InRoom);
+            PlayerLoop.Post(() => intruder.Wrap.UserLogin(name, "wrong-password"));
+            RunUntil(() => intruder.Errors.Count == 1);
 
-            Assert.Equal(owner.Finished.UserId, player.Finished.UserId);
+            Assert.Equal(owner.UserId, player.Finished.UserId);
             Assert.Equal(player.Finished.AuthToken, PlayerPrefs.GetString("token"));
+            Assert.Contains("Invalid credentials", intruder.Errors[0]);
+            Assert.Null(intruder.Finished);
         }
 
         [Fact]
-        public void LoginsToAccountsThatDoNotExistReachLogExAction()
+        public void LoginsToAccountsThatDoNotExistOrThatAreCancelledReachLogExAction()
         {
             var player = new Player(server);
             PlayerLoop.Post(() => player.Wrap.UserLogin("unknown-" + Guid.NewGuid().ToString("N"), "secret"));
@@ -113,6 +121,23 @@ namespace Tests
             PlayerLoop.Post(() => stranger.Wrap.Login());
             RunUntil(() => stranger.Errors.Count == 1);
             Assert.Null(stranger.Finished);
+
+            // A server that never answers: the client's 15 s timeout cancels both logins.
+            var silent = new TcpListener(IPAddress.Loopback, 0);
+            silent.Start();
+            try
+            {
+                int port = ((IPEndPoint)silent.LocalEndpoint).Port;
+                var waiting = new[] { new Player(server, port), new Player(server, port) };
+                PlayerLoop.Post(() => waiting[0].Wrap.Login("anyone"));
+                PlayerLoop.Post(() => waiting[1].Wrap.UserLogin("anyone", "password1"));
+                RunUntil(() => waiting.All(p => p.Errors.Count == 1), 30);
+                Assert.All(waiting, p => Assert.Contains("canceled", p.Errors[0]));
+            }
+            finally
+            {
+                silent.Stop();
+            }
         }
 
         [Fact]
@@ -276,24 +301,24 @@ namespace Tests
     public class NakamaWrapReConnectTests
     {
         [Fact]
-        public void ReConnectAfterExpiryAuthenticatesByDeviceIdAndRejoins()
+        public void ReConnectAfterExpiryRenewsTheSameAccountsSessionAndRejoins()
         {
             using var server = NakamaServerFixture.WithTokenExpiry(2);
             Scene.EnsureLoom();
             var wrap = new NakamaWrap(server.Host, server.Port);
             ISession first = null;
             wrap.finishAction = session => first = session;
-            PlayerPrefs.SetString("deviceid", "device-" + Guid.NewGuid().ToString("N"));
             PlayerLoop.Post(() => wrap.Login("expiring-" + Guid.NewGuid().ToString("N")));
             RunUntil(() => first != null && wrap.Channel != null);
             var channel = wrap.Channel;
+            var userId = first.UserId;
             RunUntil(() => first.IsExpired);
 
             PlayerLoop.Post(() => wrap.ReConnect());
-            RunUntil(() => wrap.Session != first && wrap.Channel != channel);
+            RunUntil(() => wrap.Channel != channel);
 
             Assert.False(wrap.Session.IsExpired);
-            Assert.NotEqual(first.UserId, wrap.Session.UserId);
+            Assert.Equal(userId, wrap.Session.UserId);
             Assert.Equal(wrap.Session.AuthToken, PlayerPrefs.GetString("token"));
         }
 

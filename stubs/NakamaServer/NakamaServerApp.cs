@@ -25,7 +25,8 @@ namespace NakamaServer
 
         /// <summary>
         /// Builds (does not start) the server. Settings: --urls (standard ASP.NET Core) and
-        /// --token-expiry-sec (session lifetime, default 3600).
+        /// --token-expiry-sec (session lifetime, default 3600), --refresh-token-expiry-sec (refresh
+        /// token lifetime, default 86400).
         /// </summary>
         public static WebApplication Build(string[] args)
         {
@@ -35,6 +36,8 @@ namespace NakamaServer
 
             var state = new State();
             var tokens = new Tokens(app.Configuration.GetValue("token-expiry-sec", 3600));
+            // Refresh tokens are signed with a key of their own, so one never passes as a session token.
+            var refreshTokens = new Tokens(app.Configuration.GetValue("refresh-token-expiry-sec", 86400));
             var realtime = new Realtime(state, tokens, app.Lifetime.ApplicationStopping);
 
             app.Lifetime.ApplicationStarted.Register(() =>
@@ -63,8 +66,27 @@ namespace NakamaServer
                 await handler(ctx, caller);
             };
 
-            app.MapPost("/v2/account/authenticate/custom", ctx => Authenticate(ctx, state, tokens, device: false));
-            app.MapPost("/v2/account/authenticate/device", ctx => Authenticate(ctx, state, tokens, device: true));
+            app.MapPost("/v2/account/authenticate/{kind:regex(^(custom|device|email)$)}", ctx =>
+                Authenticate(ctx, state, tokens, refreshTokens, (string)ctx.Request.RouteValues["kind"]));
+
+            // A new session token for the account of a refresh token; the refresh token is kept.
+            app.MapPost("/v2/account/session/refresh", async ctx =>
+            {
+                if (!HasServerKey(ctx.Request.Headers.Authorization.ToString()))
+                {
+                    await Error(401, 16, "Server key invalid").ExecuteAsync(ctx);
+                    return;
+                }
+                string refreshToken = Json.Str(await ReadJson(ctx), "token");
+                string why = refreshTokens.Check(refreshToken, out string userId);
+                Account account = why == null ? FindAccount(state, userId) : null;
+                if (account == null)
+                {
+                    await Error(401, 16, why ?? "Refresh token invalid").ExecuteAsync(ctx);
+                    return;
+                }
+                await Ok(new { created = false, token = tokens.Issue(account), refresh_token = refreshToken }).ExecuteAsync(ctx);
+            });
 
             app.MapPut("/v2/storage", Authed(async (ctx, caller) =>
             {
@@ -232,7 +254,12 @@ namespace NakamaServer
             return app;
         }
 
-        private static async Task Authenticate(HttpContext ctx, State state, Tokens tokens, bool device)
+        /// <summary>
+        /// Logs into the account of a custom id, a device id or an email and password (kind "custom",
+        /// "device", "email"), or with create=true makes it. An email login with an empty email is a
+        /// login by username and password, which never creates.
+        /// </summary>
+        private static async Task Authenticate(HttpContext ctx, State state, Tokens tokens, Tokens refreshTokens, string kind)
         {
             if (!HasServerKey(ctx.Request.Headers.Authorization.ToString()))
             {
@@ -240,22 +267,28 @@ namespace NakamaServer
                 return;
             }
             JsonNode body = await ReadJson(ctx);
-            string id = Json.Str(body, "id") ?? "";
-            bool create = ctx.Request.Query["create"] == "true";
+            bool email = kind == "email";
+            string id = Json.Str(body, email ? "email" : "id") ?? "";
+            string password = Json.Str(body, "password") ?? "";
+            bool byUsername = email && id == "";
+            bool create = ctx.Request.Query["create"] == "true" && !byUsername;
             string username = ctx.Request.Query["username"];
             Account account;
             bool created = false;
             lock (state.Lock)
             {
-                account = state.Accounts.Find(a => (device ? a.DeviceId : a.CustomId) == id);
+                account = state.Accounts.Find(a => byUsername ? a.Username == username
+                    : (kind == "device" ? a.DeviceId : email ? a.Email : a.CustomId) == id);
                 if (account == null && create)
                 {
                     account = new Account
                     {
                         Id = Guid.NewGuid().ToString(),
                         Username = string.IsNullOrEmpty(username) ? Guid.NewGuid().ToString("N").Substring(0, 10) : username,
-                        CustomId = device ? null : id,
-                        DeviceId = device ? id : null,
+                        CustomId = kind == "custom" ? id : null,
+                        DeviceId = kind == "device" ? id : null,
+                        Email = email ? id : null,
+                        PasswordHash = email ? HashPassword(password, RandomNumberGenerator.GetBytes(16)) : null,
                         CreateTime = Json.Now(),
                     };
                     state.Accounts.Add(account);
@@ -267,7 +300,30 @@ namespace NakamaServer
                 await Error(404, 5, "User account not found.").ExecuteAsync(ctx);
                 return;
             }
-            await Ok(new { created, token = tokens.Issue(account) }).ExecuteAsync(ctx);
+            if (email && !created && !PasswordMatches(account, password))
+            {
+                await Error(401, 16, "Invalid credentials.").ExecuteAsync(ctx);
+                return;
+            }
+            await Ok(new { created, token = tokens.Issue(account), refresh_token = refreshTokens.Issue(account) }).ExecuteAsync(ctx);
+        }
+
+        private static bool PasswordMatches(Account account, string password)
+        {
+            if (account.PasswordHash == null)
+            {
+                return false;
+            }
+            byte[] salt = Convert.FromBase64String(account.PasswordHash.Split(':')[0]);
+            return CryptographicOperations.FixedTimeEquals(
+                Encoding.UTF8.GetBytes(account.PasswordHash), Encoding.UTF8.GetBytes(HashPassword(password, salt)));
+        }
+
+        /// <summary>"salt:hash", PBKDF2 with SHA-256, both base64.</summary>
+        private static string HashPassword(string password, byte[] salt)
+        {
+            byte[] hash = Rfc2898DeriveBytes.Pbkdf2(password, salt, 100000, HashAlgorithmName.SHA256, 32);
+            return Convert.ToBase64String(salt) + ":" + Convert.ToBase64String(hash);
         }
 
         private static bool HasServerKey(string authorization)

@@ -17,6 +17,8 @@ namespace NakamaServer
         public string Username;
         public string CustomId;
         public string DeviceId;
+        public string Email;
+        public string PasswordHash;
         public string CreateTime;
     }
 
