@@ -66,17 +66,23 @@ namespace NakamaServer
                 await handler(ctx, caller);
             };
 
-            app.MapPost("/v2/account/authenticate/{kind:regex(^(custom|device|email)$)}", ctx =>
-                Authenticate(ctx, state, tokens, refreshTokens, (string)ctx.Request.RouteValues["kind"]));
-
-            // A new session token for the account of a refresh token; the refresh token is kept.
-            app.MapPost("/v2/account/session/refresh", async ctx =>
+            // Runs the handler when the request carries the server key, else refuses.
+            RequestDelegate Keyed(RequestDelegate handler) => async ctx =>
             {
                 if (!HasServerKey(ctx.Request.Headers.Authorization.ToString()))
                 {
                     await Error(401, 16, "Server key invalid").ExecuteAsync(ctx);
                     return;
                 }
+                await handler(ctx);
+            };
+
+            app.MapPost("/v2/account/authenticate/{kind:regex(^(custom|device|email)$)}", Keyed(ctx =>
+                Authenticate(ctx, state, tokens, refreshTokens, (string)ctx.Request.RouteValues["kind"])));
+
+            // A new session token for the account of a refresh token; the refresh token is kept.
+            app.MapPost("/v2/account/session/refresh", Keyed(async ctx =>
+            {
                 string refreshToken = Json.Str(await ReadJson(ctx), "token");
                 string why = refreshTokens.Check(refreshToken, out string userId);
                 Account account = why == null ? FindAccount(state, userId) : null;
@@ -86,7 +92,7 @@ namespace NakamaServer
                     return;
                 }
                 await Ok(new { created = false, token = tokens.Issue(account), refresh_token = refreshToken }).ExecuteAsync(ctx);
-            });
+            }));
 
             app.MapPut("/v2/storage", Authed(async (ctx, caller) =>
             {
@@ -261,11 +267,6 @@ namespace NakamaServer
         /// </summary>
         private static async Task Authenticate(HttpContext ctx, State state, Tokens tokens, Tokens refreshTokens, string kind)
         {
-            if (!HasServerKey(ctx.Request.Headers.Authorization.ToString()))
-            {
-                await Error(401, 16, "Server key invalid").ExecuteAsync(ctx);
-                return;
-            }
             JsonNode body = await ReadJson(ctx);
             bool email = kind == "email";
             string id = Json.Str(body, email ? "email" : "id") ?? "";
